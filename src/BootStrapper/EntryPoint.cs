@@ -16,9 +16,6 @@ namespace BootStrapper {
         /// <returns>Unused return value</returns>
         [STAThread]
         public static int Main(string[] args) {
-            // Main already carries STAThread, so the explicit call only repeats that apartment
-            // choice. WPF requires an STA thread for its UI.
-            Thread.CurrentThread.SetApartmentState(ApartmentState.STA);
             // Constructing MyApp registers the resource loader and the StartingUp handler before
             // Run is called.
             RealDesktopAurora.MyApp app = new RealDesktopAurora.MyApp();

@@ -2,14 +2,8 @@ namespace Generated {
     using System.Reflection;
     using System.Resources;
     using System.IO;
-    using System.Windows.Media.Animation;
     using System.Windows.Controls;
     using System.Windows;
-    using System.Windows.Automation;
-    using System.Windows.Ink;
-    using System.Windows.Media.Effects;
-    using System.Windows.Media.Media3D;
-    using System.Windows.Media.TextFormatting;
 
 
     /// <summary>
