@@ -11,6 +11,8 @@ namespace RealDesktopAurora.Tests {
     /// </summary>
     public class StartTests {
 
+        private const string ViewboxLine = "    Viewbox Stretch=UniformToFill StretchDirection=Both";
+
         private static string[] Start(params string[] args) {
             TextWriter console = Console.Out;
             StringWriter output = new StringWriter();
@@ -36,10 +38,27 @@ namespace RealDesktopAurora.Tests {
             string[] lines = Start();
             Assert.Equal("Window WindowState=Maximized Width=NaN Height=NaN", lines[0]);
             Assert.Equal("  Canvas", lines[1]);
-            Assert.Equal(new[] { "    Viewbox Stretch=UniformToFill StretchDirection=Both" }, CanvasChildren(lines));
+            Assert.Equal(new[] { ViewboxLine }, CanvasChildren(lines));
             Assert.Equal("      DesktopAuroraXAML", lines[3]);
             Assert.Equal("        Canvas DocumentRootMainScene", lines[4]);
             Assert.Equal(4 + 66, lines.Length);
+        }
+
+        [Fact]
+        public void SwitchTAddsOneOverlayPerOccurrenceAboveTheScene() {
+            string overlay = "    DesktopAuroraTextXAML";
+            Assert.Equal(new[] { ViewboxLine, overlay, overlay, overlay }, CanvasChildren(Start("t", "-T", "/t")));
+        }
+
+        [Fact]
+        public void SwitchFSizesTheMaximisedWindowToTheScreen() {
+            string expected = string.Format("Window WindowState=Maximized Width={0} Height={1}", SystemMetrics.FullPrimaryScreenWidth, SystemMetrics.FullPrimaryScreenHeight);
+            Assert.Equal(expected, Start("f")[0]);
+        }
+
+        [Fact]
+        public void EmptyLoneDashAndUnknownArgumentsChangeNothing() {
+            Assert.Equal(Start(), Start("", "-", "x"));
         }
     }
 }
