@@ -1,20 +1,12 @@
 // Stand-in for the presentation framework's panels, shapes and viewbox, which no package serves.
-// They hold the element tree and draw nothing.
+// They hold the element tree and draw nothing. The stand-in has one thread, so a context handed to
+// a constructor is not kept.
 namespace System.Windows.Controls {
     using System.Collections.Generic;
     using System.Threading;
     using System.Windows.Media;
 
-    public class Panel : UIElement {
-
-        protected Panel() {
-        }
-
-        /// <summary>
-        /// The stand-in has one thread, so the context is not kept.
-        /// </summary>
-        protected Panel(UIContext context) {
-        }
+    public abstract class Panel : UIElement {
 
         public List<UIElement> Children { get; } = new List<UIElement>();
 
@@ -28,7 +20,7 @@ namespace System.Windows.Controls {
         public Canvas() {
         }
 
-        public Canvas(UIContext context) : base(context) {
+        public Canvas(UIContext context) {
         }
     }
 
@@ -37,7 +29,7 @@ namespace System.Windows.Controls {
         public DockPanel() {
         }
 
-        public DockPanel(UIContext context) : base(context) {
+        public DockPanel(UIContext context) {
         }
     }
 

@@ -31,8 +31,7 @@ namespace System.Windows.Serialization {
         private static void Build(XElement markup, object element, IPageConnector connector) {
             string id = (string)markup.Attribute("ID");
             if (id != null) {
-                UIElement uiElement = element as UIElement;
-                if (uiElement != null) {
+                if (element is UIElement uiElement) {
                     uiElement.ID = id;
                 }
                 connector?.Connect(id, element);

@@ -19,5 +19,4 @@ namespace RealDesktopAurora.Tests {
             Assert.Equal(66, fields.Select(field => field.GetValue(this)).Where(element => element != null).Distinct().Count());
         }
     }
-
 }
