@@ -28,8 +28,7 @@ namespace Generated {
             // The cast throws if the resource is not a byte array. If resId is not found, the
             // result is null and the MemoryStream constructor throws ArgumentNullException.
             byte[] bytes = ((byte[])(ResourceLoader._resourceManager.GetObject(resId)));
-            System.IO.MemoryStream returnStream = new System.IO.MemoryStream(bytes);
-            return returnStream;
+            return new System.IO.MemoryStream(bytes);
         }
 
         /// <summary>

@@ -34,10 +34,9 @@ namespace RealDesktopAurora {
             // the loader for the element types that ResourceLoader.LoadResource creates.
             System.Windows.Resources.ResourceLoaderService loaderService = ((System.Windows.Resources.ResourceLoaderService)(this.GetService(typeof(System.Windows.Resources.ResourceLoaderService))));
             loaderService.RegisterResourceLoader(new Generated.ResourceLoader());
-            MyApp appUserCode = this;
             // StartingUp is hooked before the application markup is loaded, so the handler is
             // attached no matter what the markup contains.
-            appUserCode.StartingUp += new System.Windows.StartingUpCancelEventHandler(AppStartingUp);
+            this.StartingUp += new System.Windows.StartingUpCancelEventHandler(AppStartingUp);
             System.IO.MemoryStream resourceStream = Generated.ResourceLoader.GetStreamResource("RealDesktopAurora.g", "myapp.baml");
             System.Windows.Serialization.ParserContext parserContext = new System.Windows.Serialization.ParserContext();
             parserContext.BaseUri = null;

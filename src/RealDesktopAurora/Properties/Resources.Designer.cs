@@ -27,8 +27,7 @@ namespace RealDesktopAurora.Properties {
             [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
             get {
                 if (object.ReferenceEquals(_resMgr, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Resources", typeof(Resources).Assembly);
-                    _resMgr = temp;
+                    _resMgr = new global::System.Resources.ResourceManager("Resources", typeof(Resources).Assembly);
                 }
                 return _resMgr;
             }
