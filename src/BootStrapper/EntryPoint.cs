@@ -1,6 +1,5 @@
 namespace BootStrapper {
     using System;
-    using System.Threading;
     using System.Windows;
     using RealDesktopAurora;
     
